@@ -9,6 +9,8 @@ using OtherLoader;
 [BepInPlugin("sellelia.Ketchum_Grenade", "Ketchum_Grenade", "1.0.0")]
 public partial class Ketchum_GrenadePlugin : BaseUnityPlugin
 {
+    private static string BasePath;
+
     private void Awake()
     {
         this.Logger.LogMessage("Loading asset bundles...");
